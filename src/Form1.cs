@@ -590,29 +590,29 @@ namespace Jupiter_Reasearch_Suite
 		internal virtual System.Windows.Forms.ToolStripMenuItem SaveToolStripMenuItem {
 			get { return _SaveToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _SaveToolStripMenuItem = value; }
+			set {
+				EventHandler SaveToolStripMenuItemClickEventHandler = SaveToolStripMenuItem_Click;
+				if (_SaveToolStripMenuItem != null) {
+					_SaveToolStripMenuItem.Click -= SaveToolStripMenuItemClickEventHandler;
+				}
+				_SaveToolStripMenuItem = value;
+				if (_SaveToolStripMenuItem != null) {
+					_SaveToolStripMenuItem.Click += SaveToolStripMenuItemClickEventHandler;
+				}
+			}
 		}
 		private System.Windows.Forms.ToolStripMenuItem _SaveToolStripMenuItem;
 		internal virtual System.Windows.Forms.ToolStripMenuItem SaveAsToolStripMenuItem {
 			get { return _SaveAsToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				// Both handlers go on this one item, so a Save As click runs the dialog-driven
-				// save first and then the fixed-path save, in subscription order. The Save item
-				// itself has no Click handler, so Ctrl+S only fires through its shortcut if
-				// something else is wired to it.
 				EventHandler SaveAsToolStripMenuItemClickEventHandler = SaveAsToolStripMenuItem_Click_1;
-				// This must stay paired with the matching unhook and hook lines below, or a
-				// swapped item keeps a stale subscription or loses one.
-				EventHandler SaveToolStripMenuItemClickEventHandler = SaveToolStripMenuItem_Click;
 				if (_SaveAsToolStripMenuItem != null) {
 					_SaveAsToolStripMenuItem.Click -= SaveAsToolStripMenuItemClickEventHandler;
-					_SaveAsToolStripMenuItem.Click -= SaveToolStripMenuItemClickEventHandler;
 				}
 				_SaveAsToolStripMenuItem = value;
 				if (_SaveAsToolStripMenuItem != null) {
 					_SaveAsToolStripMenuItem.Click += SaveAsToolStripMenuItemClickEventHandler;
-					_SaveAsToolStripMenuItem.Click += SaveToolStripMenuItemClickEventHandler;
 				}
 			}
 		}
