@@ -915,30 +915,34 @@ namespace Jupiter_Reasearch_Suite
 		
 		/// <summary>
 		/// Writes the notes to one fixed path with no dialog. Any existing file there is replaced,
-		/// and a missing folder or denied access throws out of the Click handler, because this
-		/// method has no try block.
+		/// and a missing folder or denied access is told to the user in a message box.
 		/// </summary>
 		private void SaveToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			// The path is used exactly as written, including its trailing space.
-			StreamWriter w = new StreamWriter("C:\\Users\\Libraries\\Documents ");
-			
-			// A CRLF is always added after the text, so saving an empty note still writes two
-			// characters.
-			w.Write(RichTextBox1.Text + "\r\n");
-			w.Close();
+			try {
+				// The path is used exactly as written, including its trailing space.
+				StreamWriter w = new StreamWriter("C:\\Users\\Libraries\\Documents ");
+				
+				// A CRLF is always added after the text, so saving an empty note still writes two
+				// characters.
+				w.Write(RichTextBox1.Text + "\r\n");
+				w.Close();
+			} catch (Exception ex) {
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
+				ProjectData.ClearProjectError();
+			}
 		}
 		
 		/// <summary>
-		/// Reads the chosen file line by line and replaces the notes with it. Read errors are
-		/// swallowed, so the notes keep their old text if the read fails partway.
+		/// Reads the chosen file line by line and replaces the notes with it. A read error is
+		/// shown in a message box, and the notes keep their old text if the read fails partway.
 		/// </summary>
 		private void OpenToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			string r = "";
-			// The dialog result is not checked. Only an empty FileName stops the read.
-			OpenFileDialog1.ShowDialog();
-			if (OpenFileDialog1.FileName != "") {
+			// Cancel or an empty FileName stops the read, so the notes stay as they are.
+			if (OpenFileDialog1.ShowDialog() == DialogResult.OK && OpenFileDialog1.FileName != "") {
 				try {
 					// VB file number 1 is shared with Save As. Both paths close it before
 					// returning, so the two never hold it open at the same time.
@@ -954,8 +958,10 @@ namespace Jupiter_Reasearch_Suite
 					RichTextBox1.Text = r;
 				} catch (Exception ex) {
 					// This records and then clears the VB Err state, so nothing is left set for
-					// later code that checks Err. The exception goes no further.
+					// later code that checks Err. The user is told why, and the exception goes no
+					// further.
 					ProjectData.SetProjectError(ex);
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
 					ProjectData.ClearProjectError();
 				} finally {
 					// Runs even when FileOpen throws. If the number was never opened, FileClose
@@ -974,15 +980,22 @@ namespace Jupiter_Reasearch_Suite
 			// The filter text shows "*.rtf" but the pattern matches only *.txt. The pattern after
 			// the bar is what the dialog uses to filter.
 			SaveFileDialog1.Filter = "txt (*.rtf) |*.txt";
-			SaveFileDialog1.ShowDialog();
-			if (SaveFileDialog1.FileName != "") {
-				FileSystem.FileOpen(1, SaveFileDialog1.FileName, OpenMode.Output);
-				// PrintLine adds a line terminator after the text, so the file ends with one more
-				// newline than the notes have.
-				FileSystem.PrintLine(1, RichTextBox1.Text);
-				// This is not in a finally block. If PrintLine throws, file number 1 stays open,
-				// and the next Open or Save As on number 1 fails.
-				FileSystem.FileClose(1);
+			// Cancel writes nothing.
+			if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
+				try {
+					FileSystem.FileOpen(1, SaveFileDialog1.FileName, OpenMode.Output);
+					// PrintLine adds a line terminator after the text, so the file ends with one more
+					// newline than the notes have.
+					FileSystem.PrintLine(1, RichTextBox1.Text);
+				} catch (Exception ex) {
+					ProjectData.SetProjectError(ex);
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
+					ProjectData.ClearProjectError();
+				} finally {
+					// Closed even when the write fails, so file number 1 is free for the next Open
+					// or Save As.
+					FileSystem.FileClose(1);
+				}
 			}
 		}
 		
@@ -990,12 +1003,24 @@ namespace Jupiter_Reasearch_Suite
 		{
 			PrintDialog PD = new PrintDialog();
 			try {
-				PD.ShowDialog();
-				// The dialog's PrintToFile flag is rendered as text into the notes, so the notes
-				// are overwritten after the dialog closes.
-				RichTextBox1.Text = PD.PrintToFile.ToString();
+				// On OK the notes are printed as plain text in their font, over as many pages as
+				// they fill, and a printing error is shown in a message box. The notes themselves are
+				// left as they are.
+				string rest = RichTextBox1.Text;
+				PD.Document = new System.Drawing.Printing.PrintDocument();
+				PD.Document.PrintPage += (s, p) => {
+					int chars, lines;
+					p.Graphics.MeasureString(rest, RichTextBox1.Font, p.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
+					p.Graphics.DrawString(rest.Substring(0, chars), RichTextBox1.Font, Brushes.Black, p.MarginBounds, StringFormat.GenericTypographic);
+					rest = rest.Substring(chars);
+					p.HasMorePages = rest != "";
+				};
+				if (PD.ShowDialog() == DialogResult.OK) {
+					PD.Document.Print();
+				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
 				Exception c = ex;
 				ProjectData.ClearProjectError();
 			}
@@ -1055,10 +1080,10 @@ namespace Jupiter_Reasearch_Suite
 		{
 			ColorDialog CD = new ColorDialog();
 			try {
-				CD.ShowDialog();
-				// ShowDialog's result is not checked here, so whatever colour the dialog holds
-				// after it closes is assigned.
-				RichTextBox1.ForeColor = CD.Color;
+				// The colour is applied only on OK. Cancel leaves the text colour unchanged.
+				if (CD.ShowDialog() == DialogResult.OK) {
+					RichTextBox1.ForeColor = CD.Color;
+				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
 				Exception c = ex;
@@ -1089,10 +1114,11 @@ namespace Jupiter_Reasearch_Suite
 		{
 			FontDialog FD = new FontDialog();
 			try {
-				FD.ShowDialog();
-				// The font is assigned whatever the result of ShowDialog. This replaces the font
-				// for the whole control, not just the selection.
-				RichTextBox1.Font = FD.Font;
+				// The font is assigned only on OK. This replaces the font for the whole control,
+				// not just the selection.
+				if (FD.ShowDialog() == DialogResult.OK) {
+					RichTextBox1.Font = FD.Font;
+				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
 				Exception c = ex;

@@ -43,14 +43,24 @@ namespace Jupiter_Reasearch_Suite.Tests
 			Ui.Answer(dialog => Ui.Field(dialog, "File name:").Text = file);
 			Ui.Click(form, "OpenToolStripMenuItem");
 			Assert.Equal("first\r\nsecond\r\n", notes.Text);
+			notes.Text = "unsaved";
+			Ui.Answer(dialog => dialog.CancelButton.PerformClick());
+			Ui.Click(form, "OpenToolStripMenuItem");
+			Assert.Equal("unsaved", notes.Text);
 		}
 
 		[Fact]
-		public void SaveWritesTheNotesToTheFixedPath()
+		public void SaveWritesTheNotesToTheFixedPathOrSaysWhyNot()
 		{
 			notes.Text = "saved notes";
 			Ui.Click(form, "SaveToolStripMenuItem");
 			Assert.Equal("saved notes\r\n", File.ReadAllText(Path.Combine(folder, FixedPath)));
+			File.Delete(Path.Combine(folder, FixedPath));
+			Directory.CreateDirectory(Path.Combine(folder, FixedPath));
+			bool told = false;
+			Ui.Answer(dialog => told = true);
+			Ui.Click(form, "SaveToolStripMenuItem");
+			Assert.True(told);
 		}
 
 		[Fact]
@@ -62,14 +72,19 @@ namespace Jupiter_Reasearch_Suite.Tests
 			Ui.Click(form, "SaveAsToolStripMenuItem");
 			Assert.Equal("chosen notes\r\n", File.ReadAllText(file));
 			Assert.False(File.Exists(Path.Combine(folder, FixedPath)));
+			notes.Text = "changed notes";
+			Ui.Answer(dialog => dialog.CancelButton.PerformClick());
+			Ui.Click(form, "SaveAsToolStripMenuItem");
+			Assert.Equal("chosen notes\r\n", File.ReadAllText(file));
 		}
 
 		[Fact]
-		public void PrintNotesShowsThePrintToFileFlag()
+		public void PrintNotesLeavesTheNotesAsTheyAre()
 		{
-			Ui.Answer(dialog => { });
+			notes.Text = "notes to print";
+			Ui.Answer(dialog => dialog.CancelButton.PerformClick());
 			Ui.Click(form, "PrintNotesToolStripMenuItem");
-			Assert.Equal("False", notes.Text);
+			Assert.Equal("notes to print", notes.Text);
 		}
 
 		[Fact]

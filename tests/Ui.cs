@@ -12,6 +12,8 @@ namespace Jupiter_Reasearch_Suite.Tests
 	{
 		public static Form1 Start()
 		{
+			// Mono's file dialogs refuse every file name while the folder they start in, the Desktop, is missing.
+			System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
 			Form1 form = new Form1();
 			form.Show();
 			Application.DoEvents();
@@ -39,7 +41,7 @@ namespace Jupiter_Reasearch_Suite.Tests
 			return null;
 		}
 
-		/// <summary>Answers the next modal dialog from a timer: fill does what the user does in it, then OK is pressed.</summary>
+		/// <summary>Answers the next modal dialog from a timer: fill does what the user does in it, then OK is pressed unless fill closed it.</summary>
 		public static void Answer(Action<Form> fill)
 		{
 			Timer timer = new Timer();
@@ -51,6 +53,9 @@ namespace Jupiter_Reasearch_Suite.Tests
 				}
 				timer.Dispose();
 				fill(dialog);
+				if (dialog.DialogResult != DialogResult.None) {
+					return;
+				}
 				if (dialog.AcceptButton != null) {
 					dialog.AcceptButton.PerformClick();
 				} else {
