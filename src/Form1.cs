@@ -1004,8 +1004,8 @@ namespace Jupiter_Reasearch_Suite
 			PrintDialog PD = new PrintDialog();
 			try {
 				// On OK the notes are printed as plain text in their font, over as many pages as
-				// they fill, and a printing error is shown in a message box. The notes themselves are
-				// left as they are.
+				// they fill, and a printing error is shown in a message box. The notes themselves
+				// are left as they are.
 				string rest = RichTextBox1.Text;
 				PD.Document = new System.Drawing.Printing.PrintDocument();
 				PD.Document.PrintPage += (s, p) => {
