@@ -1021,7 +1021,6 @@ namespace Jupiter_Reasearch_Suite
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
 				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
-				Exception c = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -1086,7 +1085,6 @@ namespace Jupiter_Reasearch_Suite
 				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception c = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -1105,7 +1103,6 @@ namespace Jupiter_Reasearch_Suite
 				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception c = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -1121,7 +1118,6 @@ namespace Jupiter_Reasearch_Suite
 				}
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				Exception c = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
