@@ -89,7 +89,7 @@ namespace Jupiter_Reasearch_Suite
 			//
 			//Label1
 			//
-			this.Label1.Anchor = (System.Windows.Forms.AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			this.Label1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.Label1.AutoSize = true;
 			this.Label1.Location = new System.Drawing.Point(195, 41);
 			this.Label1.Name = "Label1";
@@ -103,7 +103,7 @@ namespace Jupiter_Reasearch_Suite
 			//
 			//Button1
 			//
-			this.Button1.Anchor = (System.Windows.Forms.AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+			this.Button1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			this.Button1.Location = new System.Drawing.Point(1512, 35);
 			this.Button1.Name = "Button1";
 			this.Button1.Size = new System.Drawing.Size(77, 25);
@@ -189,21 +189,21 @@ namespace Jupiter_Reasearch_Suite
 			//NewToolStripMenuItem
 			//
 			this.NewToolStripMenuItem.Name = "NewToolStripMenuItem";
-			this.NewToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.N | Keys.Control));
+			this.NewToolStripMenuItem.ShortcutKeys = Keys.N | Keys.Control;
 			this.NewToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
 			this.NewToolStripMenuItem.Text = "New";
 			//
 			//OpenToolStripMenuItem
 			//
 			this.OpenToolStripMenuItem.Name = "OpenToolStripMenuItem";
-			this.OpenToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.O | Keys.Control));
+			this.OpenToolStripMenuItem.ShortcutKeys = Keys.O | Keys.Control;
 			this.OpenToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
 			this.OpenToolStripMenuItem.Text = "Open";
 			//
 			//SaveToolStripMenuItem
 			//
 			this.SaveToolStripMenuItem.Name = "SaveToolStripMenuItem";
-			this.SaveToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.S | Keys.Control));
+			this.SaveToolStripMenuItem.ShortcutKeys = Keys.S | Keys.Control;
 			this.SaveToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
 			this.SaveToolStripMenuItem.Text = "Save";
 			//
@@ -216,14 +216,14 @@ namespace Jupiter_Reasearch_Suite
 			//PrintNotesToolStripMenuItem
 			//
 			this.PrintNotesToolStripMenuItem.Name = "PrintNotesToolStripMenuItem";
-			this.PrintNotesToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.P | Keys.Control));
+			this.PrintNotesToolStripMenuItem.ShortcutKeys = Keys.P | Keys.Control;
 			this.PrintNotesToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
 			this.PrintNotesToolStripMenuItem.Text = "Print Notes";
 			//
 			//TextToSpeechToolStripMenuItem
 			//
 			this.TextToSpeechToolStripMenuItem.Name = "TextToSpeechToolStripMenuItem";
-			this.TextToSpeechToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.T | Keys.Control | Keys.Alt));
+			this.TextToSpeechToolStripMenuItem.ShortcutKeys = Keys.T | Keys.Control | Keys.Alt;
 			this.TextToSpeechToolStripMenuItem.Size = new System.Drawing.Size(218, 22);
 			this.TextToSpeechToolStripMenuItem.Text = "Text To Speech";
 			//
@@ -244,42 +244,42 @@ namespace Jupiter_Reasearch_Suite
 			//UndoToolStripMenuItem
 			//
 			this.UndoToolStripMenuItem.Name = "UndoToolStripMenuItem";
-			this.UndoToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.Z | Keys.Control));
+			this.UndoToolStripMenuItem.ShortcutKeys = Keys.Z | Keys.Control;
 			this.UndoToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
 			this.UndoToolStripMenuItem.Text = "Undo";
 			//
 			//RedoToolStripMenuItem
 			//
 			this.RedoToolStripMenuItem.Name = "RedoToolStripMenuItem";
-			this.RedoToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.R | Keys.Control));
+			this.RedoToolStripMenuItem.ShortcutKeys = Keys.R | Keys.Control;
 			this.RedoToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
 			this.RedoToolStripMenuItem.Text = "Redo";
 			//
 			//CutToolStripMenuItem
 			//
 			this.CutToolStripMenuItem.Name = "CutToolStripMenuItem";
-			this.CutToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.X | Keys.Control));
+			this.CutToolStripMenuItem.ShortcutKeys = Keys.X | Keys.Control;
 			this.CutToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
 			this.CutToolStripMenuItem.Text = "Cut";
 			//
 			//CopyToolStripMenuItem
 			//
 			this.CopyToolStripMenuItem.Name = "CopyToolStripMenuItem";
-			this.CopyToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.C | Keys.Control));
+			this.CopyToolStripMenuItem.ShortcutKeys = Keys.C | Keys.Control;
 			this.CopyToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
 			this.CopyToolStripMenuItem.Text = "Copy";
 			//
 			//PasteToolStripMenuItem
 			//
 			this.PasteToolStripMenuItem.Name = "PasteToolStripMenuItem";
-			this.PasteToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.V | Keys.Control));
+			this.PasteToolStripMenuItem.ShortcutKeys = Keys.V | Keys.Control;
 			this.PasteToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
 			this.PasteToolStripMenuItem.Text = "Paste";
 			//
 			//SelectAllToolStripMenuItem
 			//
 			this.SelectAllToolStripMenuItem.Name = "SelectAllToolStripMenuItem";
-			this.SelectAllToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)(Keys.A | Keys.Control));
+			this.SelectAllToolStripMenuItem.ShortcutKeys = Keys.A | Keys.Control;
 			this.SelectAllToolStripMenuItem.Size = new System.Drawing.Size(164, 22);
 			this.SelectAllToolStripMenuItem.Text = "Select All";
 			//
@@ -389,7 +389,7 @@ namespace Jupiter_Reasearch_Suite
 			//
 			//WebBrowser1
 			//
-			this.WebBrowser1.Anchor = (System.Windows.Forms.AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			this.WebBrowser1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.WebBrowser1.Enabled = true;
 			this.WebBrowser1.Location = new System.Drawing.Point(0, 66);
 			this.WebBrowser1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("WebBrowser1.OcxState")));
