@@ -560,7 +560,7 @@ namespace Jupiter_Reasearch_Suite
 			get { return _NewToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler NewToolStripMenuItemClickEventHandler = NewToolStripMenuItem_Click_1;
+				EventHandler NewToolStripMenuItemClickEventHandler = NewToolStripMenuItem_Click;
 				if (_NewToolStripMenuItem != null) {
 					_NewToolStripMenuItem.Click -= NewToolStripMenuItemClickEventHandler;
 				}
@@ -606,7 +606,7 @@ namespace Jupiter_Reasearch_Suite
 			get { return _SaveAsToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler SaveAsToolStripMenuItemClickEventHandler = SaveAsToolStripMenuItem_Click_1;
+				EventHandler SaveAsToolStripMenuItemClickEventHandler = SaveAsToolStripMenuItem_Click;
 				if (_SaveAsToolStripMenuItem != null) {
 					_SaveAsToolStripMenuItem.Click -= SaveAsToolStripMenuItemClickEventHandler;
 				}
@@ -621,7 +621,7 @@ namespace Jupiter_Reasearch_Suite
 			get { return _PrintNotesToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler PrintNotesToolStripMenuItemClickEventHandler = PrintNotesToolStripMenuItem_Click_1;
+				EventHandler PrintNotesToolStripMenuItemClickEventHandler = PrintNotesToolStripMenuItem_Click;
 				if (_PrintNotesToolStripMenuItem != null) {
 					_PrintNotesToolStripMenuItem.Click -= PrintNotesToolStripMenuItemClickEventHandler;
 				}
@@ -636,7 +636,7 @@ namespace Jupiter_Reasearch_Suite
 			get { return _TextToSpeechToolStripMenuItem; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler TextToSpeechToolStripMenuItemClickEventHandler = TextToSpeechToolStripMenuItem_Click_1;
+				EventHandler TextToSpeechToolStripMenuItemClickEventHandler = TextToSpeechToolStripMenuItem_Click;
 				if (_TextToSpeechToolStripMenuItem != null) {
 					_TextToSpeechToolStripMenuItem.Click -= TextToSpeechToolStripMenuItemClickEventHandler;
 				}
@@ -906,7 +906,7 @@ namespace Jupiter_Reasearch_Suite
 			WebBrowser1.Refresh();
 		}
 		
-		private void NewToolStripMenuItem_Click_1(object sender, System.EventArgs e)
+		private void NewToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// This clears only the text. Font and colour changes stay, and the clear can be
 			// reverted with Undo.
@@ -975,7 +975,7 @@ namespace Jupiter_Reasearch_Suite
 		/// Writes the notes as plain text to the file chosen in the dialog. OpenMode.Output creates
 		/// the file or truncates an existing one.
 		/// </summary>
-		private void SaveAsToolStripMenuItem_Click_1(object sender, System.EventArgs e)
+		private void SaveAsToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// The filter text shows "*.rtf" but the pattern matches only *.txt. The pattern after
 			// the bar is what the dialog uses to filter.
@@ -999,7 +999,7 @@ namespace Jupiter_Reasearch_Suite
 			}
 		}
 		
-		private void PrintNotesToolStripMenuItem_Click_1(object sender, System.EventArgs e)
+		private void PrintNotesToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			PrintDialog PD = new PrintDialog();
 			try {
@@ -1025,7 +1025,7 @@ namespace Jupiter_Reasearch_Suite
 			}
 		}
 		
-		private void TextToSpeechToolStripMenuItem_Click_1(object sender, System.EventArgs e)
+		private void TextToSpeechToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			object voice;
 			// This is a late-bound COM instance of the SAPI voice, created anew on every click.
