@@ -947,7 +947,7 @@ namespace Jupiter_Reasearch_Suite
 					// VB file number 1 is shared with Save As. Both paths close it before
 					// returning, so the two never hold it open at the same time.
 					FileSystem.FileOpen(1, OpenFileDialog1.FileName, OpenMode.Input);
-					while (FileSystem.EOF(1) != true) {
+					while (!FileSystem.EOF(1)) {
 						// LineInput strips the line terminator, whether CR, LF or CRLF. The next
 						// line puts back CRLF, so mixed line endings come out uniform.
 						string l = FileSystem.LineInput(1);
@@ -1027,10 +1027,9 @@ namespace Jupiter_Reasearch_Suite
 		
 		private void TextToSpeechToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			object voice;
 			// This is a late-bound COM instance of the SAPI voice, created anew on every click.
 			// Creation fails if the class is not registered.
-			voice = Interaction.CreateObject("sapi.spvoice");
+			object voice = Interaction.CreateObject("sapi.spvoice");
 			object[] speakArgs = new object[] { RichTextBox1.Text };
 			// The true flag lets LateCall copy a ByRef argument back into speakArgs[0] after the
 			// call.
