@@ -921,12 +921,12 @@ namespace Jupiter_Reasearch_Suite
 		{
 			try {
 				// The path is used exactly as written, including its trailing space.
-				StreamWriter w = new StreamWriter("C:\\Users\\Libraries\\Documents ");
+				StreamWriter writer = new StreamWriter("C:\\Users\\Libraries\\Documents ");
 				
 				// A CRLF is always added after the text, so saving an empty note still writes two
 				// characters.
-				w.Write(RichTextBox1.Text + "\r\n");
-				w.Close();
+				writer.Write(RichTextBox1.Text + "\r\n");
+				writer.Close();
 			} catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
 				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
@@ -940,7 +940,7 @@ namespace Jupiter_Reasearch_Suite
 		/// </summary>
 		private void OpenToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			string r = "";
+			string text = "";
 			// Cancel or an empty FileName stops the read, so the notes stay as they are.
 			if (OpenFileDialog1.ShowDialog() == DialogResult.OK && OpenFileDialog1.FileName != "") {
 				try {
@@ -950,12 +950,12 @@ namespace Jupiter_Reasearch_Suite
 					while (!FileSystem.EOF(1)) {
 						// LineInput strips the line terminator, whether CR, LF or CRLF. The next
 						// line puts back CRLF, so mixed line endings come out uniform.
-						string l = FileSystem.LineInput(1);
+						string line = FileSystem.LineInput(1);
 						// Every line, including the last, ends with CRLF. A file with lines "a"
 						// and "b" gives "a\r\nb\r\n", and an empty file gives "".
-						r = r + l + "\r\n";
+						text = text + line + "\r\n";
 					}
-					RichTextBox1.Text = r;
+					RichTextBox1.Text = text;
 				} catch (Exception ex) {
 					// This records and then clears the VB Err state, so nothing is left set for
 					// later code that checks Err. The user is told why, and the exception goes no
